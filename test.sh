@@ -1,0 +1,1 @@
+[ "$(dotnet run | tail -1)" = "-1 1" ]
